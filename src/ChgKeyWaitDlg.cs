@@ -14,14 +14,20 @@ namespace _005CsharpWinApp
         [DllImport("Gdi32.dll")]
         private static extern IntPtr CreateRoundRectRgn(int nLeftRect, int nTopRect, int nRightRect, int nBottomRect, int nWidthEllipse, int nHeightEllipse);// 建立圓角矩型區域
 
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         public int timerCount;
 
         public ChgKeyWaitDlg()
         {
             InitializeComponent();
             // Uses the size set by InitializeComponent, so it must follow it. Clips the borderless
-            // window to corners rounded with 6-pixel ellipses.
-            this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, this.Width - 3, this.Height - 3, 6, 6));
+            // window to corners rounded with 6-pixel ellipses. Region.FromHrgn copies the native
+            // region, so its handle is deleted here.
+            IntPtr hRgn = CreateRoundRectRgn(0, 0, this.Width - 3, this.Height - 3, 6, 6);
+            this.Region = Region.FromHrgn(hRgn);
+            DeleteObject(hRgn);
         }      
 
         private void ResetWaitDlg_Load(object sender, EventArgs e)

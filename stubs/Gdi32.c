@@ -1,7 +1,8 @@
 /*
- * Stand-in for Windows' Gdi32.dll under Mono, where there is none. It holds only the one
- * function the program calls, CreateRoundRectRgn, and builds that region with libgdiplus:
- * Mono's Region.FromHrgn hands the handle to GdipCreateRegionHrgn, which copies it as a GpRegion.
+ * Stand-in for Windows' Gdi32.dll under Mono, where there is none. It holds only the two
+ * functions the program calls, CreateRoundRectRgn and DeleteObject, and builds that region with
+ * libgdiplus: Mono's Region.FromHrgn hands the handle to GdipCreateRegionHrgn, which copies it
+ * as a GpRegion.
  */
 typedef struct GpPath GpPath;
 typedef struct GpRegion GpRegion;
@@ -11,6 +12,7 @@ extern int GdipAddPathArcI(GpPath *path, int x, int y, int width, int height, fl
 extern int GdipClosePathFigure(GpPath *path);
 extern int GdipCreateRegionPath(GpPath *path, GpRegion **region);
 extern int GdipDeletePath(GpPath *path);
+extern int GdipDeleteRegion(GpRegion *region);
 
 /* The rectangle from (left, top) to (right, bottom), its corners rounded by ellipses of
    width w and height h; NULL when it cannot be built. */
@@ -29,4 +31,11 @@ void *CreateRoundRectRgn(int left, int top, int right, int bottom, int w, int h)
     GdipCreateRegionPath(path, &region);
     GdipDeletePath(path);
     return region;
+}
+
+/* Deletes a region made by CreateRoundRectRgn, the only objects the program hands here;
+   nonzero on success. */
+int DeleteObject(void *object)
+{
+    return GdipDeleteRegion(object) == 0;
 }
