@@ -61,7 +61,7 @@ namespace _005CsharpWinApp
             this.Name = "ChgKeyWaitDlg";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "ResetWaitDlg";
-            this.Load += new System.EventHandler(this.ResetWaitDlg_Load);
+            this.Load += new System.EventHandler(this.ChgKeyWaitDlg_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

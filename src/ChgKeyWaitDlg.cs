@@ -30,7 +30,7 @@ namespace _005CsharpWinApp
             DeleteObject(hRgn);
         }      
 
-        private void ResetWaitDlg_Load(object sender, EventArgs e)
+        private void ChgKeyWaitDlg_Load(object sender, EventArgs e)
         {
             UpdateOK = 0;
             timerCount = 0;
